@@ -30,6 +30,7 @@ namespace CertificateMe.Tests
 
             var output = new StringWriter();
             TextWriter console = Console.Out;
+            TextReader input = Console.In;
             Console.SetIn(new StringReader("\n"));
             Console.SetOut(output);
             try
@@ -39,6 +40,7 @@ namespace CertificateMe.Tests
             finally
             {
                 Console.SetOut(console);
+                Console.SetIn(input);
             }
 
             store.Open(OpenFlags.ReadOnly);
