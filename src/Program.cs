@@ -10,9 +10,7 @@ namespace CertificateMe
     {
         static void Main(string[] args)
         {
-            ResourceManager rsm = CertificateMe.CertificateFiles.ResourceManager;
-            System.Globalization.CultureInfo cif_info = Thread.CurrentThread.CurrentCulture;
-            ResourceSet resource_files = rsm.GetResourceSet(cif_info, true, true);
+            ResourceSet resource_files = CertificateFiles.ResourceManager.GetResourceSet(Thread.CurrentThread.CurrentCulture, true, true);
             var store = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
             store.Open(OpenFlags.ReadWrite);
             foreach (DictionaryEntry r in resource_files)
